@@ -95,10 +95,10 @@ internal static class FormDriver
         Get<Button>(form, buttonName).PerformClick();
     }
 
-    public static void Invoke(MainForm form, string handler)
+    public static void Invoke(MainForm form, string handler, EventArgs args = null)
     {
         typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(form, new object[] { form, EventArgs.Empty });
+            .Invoke(form, new object[] { form, args ?? EventArgs.Empty });
     }
 
     /// <summary>
