@@ -145,6 +145,18 @@ internal static class FormDriver
     }
 
     /// <summary>
+    /// Handles the window system's events until the condition holds, for five seconds at most.
+    /// </summary>
+    public static void WaitFor(Func<bool> condition)
+    {
+        for (int i = 0; i < 100 && !condition(); i++)
+        {
+            Application.DoEvents();
+            System.Threading.Thread.Sleep(50);
+        }
+    }
+
+    /// <summary>
     /// Answers a file dialog with the given path and its Open or Save button.
     /// </summary>
     public static Action<Form> FileDialogAnswer(FileDialog fileDialog, string path)

@@ -1,0 +1,96 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+public class WindowTests
+{
+    [Fact]
+    public void AboutOpensWithNameAndVersionAndCloses()
+    {
+        FormDriver.Install();
+        MainForm form = FormDriver.Start();
+        string shown = null;
+
+        FormDriver.Answering(FormDriver.Get<ToolStripMenuItem>(form, "m_menuSubItem_AboutToolStripMenu").PerformClick,
+            dialog =>
+            {
+                shown = dialog.Controls["m_label_Product"].Text;
+                ((Button)dialog.AcceptButton).PerformClick();
+            });
+
+        Assert.Equal("Translator " + typeof(MainForm).Assembly.GetName().Version, shown);
+        FormDriver.Close(form);
+    }
+
+    [Fact]
+    public void FontDialogChoiceAppliesToBothBoxes()
+    {
+        FormDriver.Install();
+        MainForm form = FormDriver.Start();
+        FontDialog fontDialog = FormDriver.Get<FontDialog>(form, "fontDialog_FontSetting");
+        fontDialog.Font = new Font(FontFamily.GenericMonospace, 14F);
+
+        FormDriver.Answering(FormDriver.Get<ToolStripMenuItem>(form, "m_FontSetToolStripMenuItem").PerformClick,
+            dialog => FormDriver.Get<Button>(fontDialog, "okButton").PerformClick());
+
+        Assert.Equal(14F, FormDriver.Get<TextBox>(form, "m_textBox_InputBox").Font.Size);
+        Assert.Equal(FontFamily.GenericMonospace.Name, FormDriver.Get<TextBox>(form, "m_textBox_OutputBox").Font.FontFamily.Name);
+        Assert.Equal(14F, FormDriver.Get<TextBox>(form, "m_textBox_OutputBox").Font.Size);
+        FormDriver.Close(form);
+    }
+
+    [Fact]
+    public void MinimisingHidesTheWindowAndShowsTheTrayIcon()
+    {
+        // Minimising is the window manager's work.
+        Process windowManager = Process.Start("openbox");
+        Thread.Sleep(1000);
+        FormDriver.Install();
+        MainForm form = FormDriver.Start();
+        NotifyIcon icon = FormDriver.Get<NotifyIcon>(form, "m_notifyIcon_notifyIcon");
+
+        try
+        {
+            form.WindowState = FormWindowState.Minimized;
+            FormDriver.WaitFor(() => !form.Visible);
+
+            Assert.False(form.Visible);
+            Assert.True(icon.Visible);
+            Assert.NotNull(icon.Icon);
+            Assert.NotEmpty(icon.BalloonTipText);
+        }
+        finally
+        {
+            FormDriver.Close(form);
+            windowManager.Kill();
+        }
+    }
+
+    [Fact]
+    public void ExitButtonAndExitMenuSaveSettingsAndLicence()
+    {
+        FormDriver.Install();
+        MainForm form = FormDriver.Start();
+
+        FormDriver.Click(form, "m_button_Exit");
+        Application.DoEvents();
+
+        Assert.False(form.Visible);
+        Assert.Equal("11060", File.ReadAllText(FormDriver.ConfigFile).Trim());
+        Assert.Contains("RegisterMode=Trial", File.ReadAllLines(FormDriver.LicenseFile));
+
+        FormDriver.Install();
+        form = FormDriver.Start();
+        FormDriver.Get<ComboBox>(form, "m_comboBox_ComboBoxTranslationLanguage").SelectedIndex = 4;
+
+        FormDriver.Get<ToolStripMenuItem>(form, "exitMenuItem").PerformClick();
+        Application.DoEvents();
+
+        Assert.False(form.Visible);
+        Assert.Equal("11040", File.ReadAllText(FormDriver.ConfigFile).Trim());
+    }
+}
