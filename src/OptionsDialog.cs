@@ -20,9 +20,9 @@ public sealed class OptionsDialog : Form
         this.ShowInTaskbar = false;
         this.ClientSize = new Size(300, 190);
 
-        this.m_radioButton_Google = new RadioButton { Name = "m_radioButton_Google", Text = "Google", Location = new Point(15, 22), AutoSize = true };
-        this.m_radioButton_Naver = new RadioButton { Name = "m_radioButton_Naver", Text = "Naver", Location = new Point(105, 22), AutoSize = true };
-        this.m_radioButton_Papago = new RadioButton { Name = "m_radioButton_Papago", Text = "Papago", Location = new Point(195, 22), AutoSize = true };
+        this.m_radioButton_Google = new RadioButton { Name = "m_radioButton_Google", Text = "Google", Location = new Point(10, 20), Size = new Size(85, 24) };
+        this.m_radioButton_Naver = new RadioButton { Name = "m_radioButton_Naver", Text = "Naver", Location = new Point(100, 20), Size = new Size(85, 24) };
+        this.m_radioButton_Papago = new RadioButton { Name = "m_radioButton_Papago", Text = "Papago", Location = new Point(190, 20), Size = new Size(85, 24) };
         GroupBox engineGroup = new GroupBox { Text = "Speech", Location = new Point(10, 10), Size = new Size(280, 55) };
         engineGroup.Controls.AddRange(new Control[] { this.m_radioButton_Google, this.m_radioButton_Naver, this.m_radioButton_Papago });
 
