@@ -84,6 +84,14 @@ internal static class FormDriver
     public static Settings Settings =>
         (Settings)typeof(MainForm).GetField("m_ConfigInfo", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
+    public static ComboBox InputLanguage(MainForm form) => Get<ComboBox>(form, "m_comboBox_ComboBoxInputLanguage");
+
+    public static ComboBox TranslationLanguage(MainForm form) => Get<ComboBox>(form, "m_comboBox_ComboBoxTranslationLanguage");
+
+    public static TextBox InputBox(MainForm form) => Get<TextBox>(form, "m_textBox_InputBox");
+
+    public static TextBox OutputBox(MainForm form) => Get<TextBox>(form, "m_textBox_OutputBox");
+
     public static string Status(MainForm form) =>
         Get<ToolStripStatusLabel>(form, "m_statusStripItem_SimpleMessage").Text;
 

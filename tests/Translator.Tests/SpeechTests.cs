@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static FormDriver;
 
 public class SpeechTests
 {
@@ -10,10 +11,6 @@ public class SpeechTests
 
     // The device stand-in writes its file anew each time the device is opened.
     private static long Spoken() => File.Exists(SoundDevice) ? new FileInfo(SoundDevice).Length : 0;
-
-    private static TextBox InputBox(MainForm form) => FormDriver.Get<TextBox>(form, "m_textBox_InputBox");
-
-    private static TextBox OutputBox(MainForm form) => FormDriver.Get<TextBox>(form, "m_textBox_OutputBox");
 
     private static string Header(string path) => Encoding.ASCII.GetString(File.ReadAllBytes(path).Take(4).ToArray());
 

@@ -1,13 +1,10 @@
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
+using static FormDriver;
 
 public class StartTests
 {
-    private static ComboBox Input(MainForm form) => FormDriver.Get<ComboBox>(form, "m_comboBox_ComboBoxInputLanguage");
-
-    private static ComboBox Target(MainForm form) => FormDriver.Get<ComboBox>(form, "m_comboBox_ComboBoxTranslationLanguage");
-
     [Fact]
     public void StartOpensKoreanWindowWithKoreanToEnglish()
     {
@@ -15,9 +12,9 @@ public class StartTests
         MainForm form = FormDriver.Start();
 
         Assert.Equal("번역기", form.Text);
-        Assert.Equal("한국어", Input(form).SelectedItem);
-        Assert.Equal("영어", Target(form).SelectedItem);
-        Assert.Equal(52, Target(form).Items.Count);
+        Assert.Equal("한국어", InputLanguage(form).SelectedItem);
+        Assert.Equal("영어", TranslationLanguage(form).SelectedItem);
+        Assert.Equal(52, TranslationLanguage(form).Items.Count);
         Assert.Equal("번역", FormDriver.Get<Button>(form, "m_button_ButtonControlTranslation").Text);
         Assert.True(FormDriver.Get<ToolStripMenuItem>(form, "languageMenuItem_Korean").Checked);
         Assert.Equal("Ready", FormDriver.Status(form));
@@ -29,7 +26,7 @@ public class StartTests
     {
         FormDriver.Install();
         MainForm form = FormDriver.Start();
-        Input(form).SelectedIndex = 4;
+        InputLanguage(form).SelectedIndex = 4;
         ToolTip toolTip = FormDriver.Get<ToolTip>(form, "m_toolTip_ToolTip");
         Button translate = FormDriver.Get<Button>(form, "m_button_ButtonControlTranslation");
 
@@ -40,8 +37,8 @@ public class StartTests
         Assert.Equal("Translate the input text.", toolTip.GetToolTip(translate));
         Assert.Equal("&Settings", FormDriver.Get<ToolStripMenuItem>(form, "settingMenuItem").Text);
         Assert.Equal("Translation", FormDriver.Get<GroupBox>(form, "groupBox_Translation").Text);
-        Assert.Equal("Spanish", Input(form).SelectedItem);
-        Assert.Equal("English", Target(form).SelectedItem);
+        Assert.Equal("Spanish", InputLanguage(form).SelectedItem);
+        Assert.Equal("English", TranslationLanguage(form).SelectedItem);
         Assert.True(FormDriver.Get<ToolStripMenuItem>(form, "languageMenuItem_English").Checked);
         Assert.False(FormDriver.Get<ToolStripMenuItem>(form, "languageMenuItem_Korean").Checked);
 
@@ -49,8 +46,8 @@ public class StartTests
 
         Assert.Equal("번역", translate.Text);
         Assert.Equal("입력 텍스트를 번역합니다.", toolTip.GetToolTip(translate));
-        Assert.Equal("스페인어", Input(form).SelectedItem);
-        Assert.Equal("영어", Target(form).SelectedItem);
+        Assert.Equal("스페인어", InputLanguage(form).SelectedItem);
+        Assert.Equal("영어", TranslationLanguage(form).SelectedItem);
         FormDriver.Close(form);
     }
 
@@ -59,7 +56,7 @@ public class StartTests
     {
         FormDriver.Install();
         MainForm form = FormDriver.Start();
-        Input(form).SelectedIndex = 4;
+        InputLanguage(form).SelectedIndex = 4;
         FormDriver.Get<ToolStripMenuItem>(form, "languageMenuItem_English").PerformClick();
         FormDriver.Close(form);
 
@@ -69,8 +66,8 @@ public class StartTests
         File.WriteAllText(FormDriver.ConfigFile, "04061\n");
         form = FormDriver.Start();
 
-        Assert.Equal("Spanish", Input(form).SelectedItem);
-        Assert.Equal("English", Target(form).SelectedItem);
+        Assert.Equal("Spanish", InputLanguage(form).SelectedItem);
+        Assert.Equal("English", TranslationLanguage(form).SelectedItem);
         Assert.True(FormDriver.Get<ToolStripMenuItem>(form, "languageMenuItem_English").Checked);
         FormDriver.Close(form);
     }
@@ -85,8 +82,8 @@ public class StartTests
         var messages = FormDriver.Answering(() => form = FormDriver.Start());
 
         Assert.Contains(messages, m => m.StartsWith("Load file"));
-        Assert.Equal("한국어", Input(form).SelectedItem);
-        Assert.Equal("영어", Target(form).SelectedItem);
+        Assert.Equal("한국어", InputLanguage(form).SelectedItem);
+        Assert.Equal("영어", TranslationLanguage(form).SelectedItem);
         FormDriver.Close(form);
     }
 
@@ -97,8 +94,8 @@ public class StartTests
         File.WriteAllText(FormDriver.ConfigFile, "03129\n");
         MainForm form = FormDriver.Start();
 
-        Assert.Equal("베트남어", Input(form).SelectedItem);
-        Assert.Equal("갈리시아어", Target(form).SelectedItem);
+        Assert.Equal("베트남어", InputLanguage(form).SelectedItem);
+        Assert.Equal("갈리시아어", TranslationLanguage(form).SelectedItem);
         FormDriver.Close(form);
 
         Assert.Equal("03120", File.ReadAllText(FormDriver.ConfigFile).Trim());

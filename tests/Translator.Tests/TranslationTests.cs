@@ -1,25 +1,18 @@
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
+using static FormDriver;
 
 public class TranslationTests
 {
-    private static ComboBox Input(MainForm form) => FormDriver.Get<ComboBox>(form, "m_comboBox_ComboBoxInputLanguage");
-
-    private static ComboBox Target(MainForm form) => FormDriver.Get<ComboBox>(form, "m_comboBox_ComboBoxTranslationLanguage");
-
-    private static TextBox InputBox(MainForm form) => FormDriver.Get<TextBox>(form, "m_textBox_InputBox");
-
-    private static TextBox OutputBox(MainForm form) => FormDriver.Get<TextBox>(form, "m_textBox_OutputBox");
-
     [Fact]
     public void TranslatesEnglishToSpanishAndBack()
     {
         FormDriver.Install();
         MainForm form = FormDriver.Start();
         FormDriver.Get<ToolStripMenuItem>(form, "languageMenuItem_English").PerformClick();
-        Input(form).SelectedIndex = 6;
-        Target(form).SelectedIndex = 4;
+        InputLanguage(form).SelectedIndex = 6;
+        TranslationLanguage(form).SelectedIndex = 4;
         InputBox(form).Text = "The house is big.";
 
         FormDriver.Click(form, "m_button_ButtonControlTranslation");
@@ -43,8 +36,8 @@ public class TranslationTests
 
         FormDriver.Click(form, "m_button_ButtonControlExchange");
 
-        Assert.Equal("영어", Input(form).SelectedItem);
-        Assert.Equal("한국어", Target(form).SelectedItem);
+        Assert.Equal("영어", InputLanguage(form).SelectedItem);
+        Assert.Equal("한국어", TranslationLanguage(form).SelectedItem);
         FormDriver.Close(form);
     }
 
@@ -54,13 +47,13 @@ public class TranslationTests
         FormDriver.Install();
         MainForm form = FormDriver.Start();
         InputBox(form).Text = "안녕하세요";
-        Target(form).SelectedIndex = 11;
+        TranslationLanguage(form).SelectedIndex = 11;
 
         FormDriver.Click(form, "m_button_ButtonControlTranslation");
 
         Assert.Equal("The input and translation languages are the same.", FormDriver.Status(form));
 
-        Target(form).SelectedIndex = 6;
+        TranslationLanguage(form).SelectedIndex = 6;
         InputBox(form).Text = "   ";
         FormDriver.Click(form, "m_button_ButtonControlTranslation");
 
