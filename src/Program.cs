@@ -11,6 +11,16 @@ public static class Program
     {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);
-        Application.Run(new MainForm());
+        MainForm mainForm = new MainForm();
+        // Run ends once the main form is gone. Under Mono a message box shown after
+        // Application.Exit takes its quit message and Run would wait on, so the process ends here.
+        Application.Idle += (sender, e) =>
+        {
+            if (mainForm.IsDisposed)
+            {
+                Environment.Exit(0);
+            }
+        };
+        Application.Run(mainForm);
     }
 }
