@@ -847,12 +847,13 @@ public sealed partial class MainForm : Form
 
     /// <summary>
     /// Minimising hides the window and shows the tray icon with a two-second balloon. Returning to
-    /// Normal hides the icon again.
+    /// Normal hides the icon again. While the icon is shown the window is already in the tray:
+    /// under Mono, Show from the icon raises Resize while still minimised, which must not hide it.
     /// </summary>
     private void OnMainFormResize(object sender, EventArgs e)
     {
         // Minimized
-        if (this.WindowState == FormWindowState.Minimized)
+        if (this.WindowState == FormWindowState.Minimized && !this.m_notifyIcon_notifyIcon.Visible)
         {
             this.m_notifyIcon_notifyIcon.Visible = true;
             this.m_notifyIcon_notifyIcon.ShowBalloonTip(2000);

@@ -44,7 +44,7 @@ public class WindowTests
     }
 
     [Fact]
-    public void MinimisingHidesTheWindowAndShowsTheTrayIcon()
+    public void MinimisingHidesToTrayAndIconClickRestores()
     {
         // Minimising is the window manager's work.
         Process windowManager = Process.Start("openbox");
@@ -62,6 +62,12 @@ public class WindowTests
             Assert.True(icon.Visible);
             Assert.NotNull(icon.Icon);
             Assert.NotEmpty(icon.BalloonTipText);
+
+            FormDriver.Invoke(form, "OnNotifyIconClick");
+            FormDriver.WaitFor(() => form.Visible && form.WindowState == FormWindowState.Normal);
+
+            Assert.True(form.Visible);
+            Assert.Equal(FormWindowState.Normal, form.WindowState);
         }
         finally
         {
