@@ -33,6 +33,7 @@ public class WindowTests
         MainForm form = FormDriver.Start();
         FontDialog fontDialog = FormDriver.Get<FontDialog>(form, "fontDialog_FontSetting");
         fontDialog.Font = new Font(FontFamily.GenericMonospace, 14F);
+        int outputHeight = FormDriver.OutputBox(form).Height;
 
         FormDriver.Answering(FormDriver.Get<ToolStripMenuItem>(form, "m_FontSetToolStripMenuItem").PerformClick,
             dialog => FormDriver.Get<Button>(fontDialog, "okButton").PerformClick());
@@ -40,6 +41,8 @@ public class WindowTests
         Assert.Equal(14F, FormDriver.Get<TextBox>(form, "m_textBox_InputBox").Font.Size);
         Assert.Equal(FontFamily.GenericMonospace.Name, FormDriver.Get<TextBox>(form, "m_textBox_OutputBox").Font.FontFamily.Name);
         Assert.Equal(14F, FormDriver.Get<TextBox>(form, "m_textBox_OutputBox").Font.Size);
+        // The translation box keeps filling its cell.
+        Assert.Equal(outputHeight, FormDriver.OutputBox(form).Height);
         FormDriver.Close(form);
     }
 
