@@ -813,8 +813,9 @@ public sealed partial class MainForm : Form
     {
         if (fontDialog_FontSetting.ShowDialog() == DialogResult.OK)
         {
-            this.m_textBox_InputBox.Font = fontDialog_FontSetting.Font;
-            this.m_textBox_OutputBox.Font = fontDialog_FontSetting.Font;
+            // Mono's FontDialog disposes the font it returned once its choice changes again, so the boxes keep a copy.
+            this.m_textBox_InputBox.Font = (System.Drawing.Font)fontDialog_FontSetting.Font.Clone();
+            this.m_textBox_OutputBox.Font = (System.Drawing.Font)fontDialog_FontSetting.Font.Clone();
         }
     }
 

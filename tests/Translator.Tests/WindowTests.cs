@@ -32,16 +32,33 @@ public class WindowTests
         FormDriver.Install();
         MainForm form = FormDriver.Start();
         FontDialog fontDialog = FormDriver.Get<FontDialog>(form, "fontDialog_FontSetting");
+        ToolStripMenuItem fontMenu = FormDriver.Get<ToolStripMenuItem>(form, "m_FontSetToolStripMenuItem");
         fontDialog.Font = new Font(FontFamily.GenericMonospace, 14F);
+        int inputHeight = FormDriver.InputBox(form).Height;
         int outputHeight = FormDriver.OutputBox(form).Height;
 
-        FormDriver.Answering(FormDriver.Get<ToolStripMenuItem>(form, "m_FontSetToolStripMenuItem").PerformClick,
-            dialog => FormDriver.Get<Button>(fontDialog, "okButton").PerformClick());
+        FormDriver.Answering(fontMenu.PerformClick, dialog => FormDriver.Get<Button>(fontDialog, "okButton").PerformClick());
 
-        Assert.Equal(14F, FormDriver.Get<TextBox>(form, "m_textBox_InputBox").Font.Size);
-        Assert.Equal(FontFamily.GenericMonospace.Name, FormDriver.Get<TextBox>(form, "m_textBox_OutputBox").Font.FontFamily.Name);
-        Assert.Equal(14F, FormDriver.Get<TextBox>(form, "m_textBox_OutputBox").Font.Size);
-        // The translation box keeps filling its cell.
+        Assert.Equal(14F, FormDriver.InputBox(form).Font.Size);
+        Assert.Equal(FontFamily.GenericMonospace.Name, FormDriver.OutputBox(form).Font.FontFamily.Name);
+        Assert.Equal(14F, FormDriver.OutputBox(form).Font.Size);
+        // Both boxes keep filling their cells.
+        Assert.Equal(inputHeight, FormDriver.InputBox(form).Height);
+        Assert.Equal(outputHeight, FormDriver.OutputBox(form).Height);
+
+        // A second choice made in the dialog: the font that the boxes show meanwhile stays whole.
+        Font shown = FormDriver.InputBox(form).Font;
+        FormDriver.Answering(fontMenu.PerformClick, dialog =>
+        {
+            ListBox sizes = FormDriver.Get<ListBox>(fontDialog, "fontsizeListBox");
+            sizes.SelectedIndex = sizes.FindStringExact("10");
+            FormDriver.Get<Button>(fontDialog, "okButton").PerformClick();
+        });
+
+        Assert.True(shown.GetHeight() > 0);
+        Assert.Equal(10F, FormDriver.InputBox(form).Font.Size);
+        Assert.Equal(10F, FormDriver.OutputBox(form).Font.Size);
+        Assert.Equal(inputHeight, FormDriver.InputBox(form).Height);
         Assert.Equal(outputHeight, FormDriver.OutputBox(form).Height);
         FormDriver.Close(form);
     }
