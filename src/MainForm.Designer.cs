@@ -43,6 +43,9 @@ partial class MainForm
         if (disposing && (components != null))
         {
             components.Dispose();
+            // Mono's NotifyIcon does not join the container that it is given: disposed here, on this
+            // thread, and not by its finalizer at the runtime's exit, which can hang in X11.
+            this.m_notifyIcon_notifyIcon.Dispose();
         }
 
         base.Dispose(disposing);

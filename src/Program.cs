@@ -22,8 +22,5 @@ public static class Program
             }
         };
         Application.Run(mainForm);
-        // Mono's runtime cleanup after Run can wait half a minute and more on a finalizer that is
-        // blocked in an X11 call (seen after the window came back from the tray), so it ends here.
-        Environment.Exit(0);
     }
 }

@@ -72,6 +72,8 @@ public class WindowTests
         FormDriver.Install();
         MainForm form = FormDriver.Start();
         NotifyIcon icon = FormDriver.Get<NotifyIcon>(form, "m_notifyIcon_notifyIcon");
+        bool iconDisposed = false;
+        icon.Disposed += (sender, e) => iconDisposed = true;
 
         try
         {
@@ -94,6 +96,9 @@ public class WindowTests
             FormDriver.Close(form);
             windowManager.Kill();
         }
+
+        // The form takes the icon with it, on this thread: left to its finalizer, the process's end waits on it.
+        Assert.True(iconDisposed);
     }
 
     [Fact]
