@@ -191,11 +191,10 @@ public sealed partial class MainForm : Form
     // Listen TTS
     private void OnOuputPronounce(object sender, EventArgs e)
     {
-        // SelectedItem is null when nothing is selected, and ToString would throw before the check
-        // below runs.
+        // SelectedItem is null when nothing is selected, and the check below then reports it.
         string sOutputText = this.m_textBox_OutputBox.Text;
         string sTranslationLanguage =
-                    this.m_comboBox_ComboBoxTranslationLanguage.SelectedItem.ToString();
+                    this.m_comboBox_ComboBoxTranslationLanguage.SelectedItem?.ToString();
         bool isValidate = !string.IsNullOrEmpty(sOutputText) && !string.IsNullOrEmpty(sTranslationLanguage);
 
         if (!isValidate)
@@ -290,7 +289,7 @@ public sealed partial class MainForm : Form
                 string fileReadResult = File.ReadAllText(sFileName);
                 this.m_textBox_InputBox.Text = fileReadResult;
             }
-            catch (IOException obj)
+            catch (Exception obj)
             {
                 MessageBox.Show("The file could not be read : " +
                     openFileDialog_FileOpen.FileName +
@@ -347,10 +346,9 @@ public sealed partial class MainForm : Form
     private void OnInputPronounce(object sender, EventArgs e)
     {
         string sInputText = this.m_textBox_InputBox.Text;
-        // Like the output side, this throws a NullReferenceException when no input language is
-        // selected. It is not caught here.
+        // Like the output side, no selected input language fails the check below.
         string sInputLanguage =
-                    this.m_comboBox_ComboBoxInputLanguage.SelectedItem.ToString();
+                    this.m_comboBox_ComboBoxInputLanguage.SelectedItem?.ToString();
         bool isValidate = !string.IsNullOrEmpty(sInputText) && !string.IsNullOrEmpty(sInputLanguage);
 
         if (!isValidate)
@@ -385,7 +383,7 @@ public sealed partial class MainForm : Form
     private void OnOutputSaveSpeech(object sender, EventArgs e)
     {
         string sTranslationLanguage =
-                    this.m_comboBox_ComboBoxTranslationLanguage.SelectedItem.ToString();
+                    this.m_comboBox_ComboBoxTranslationLanguage.SelectedItem?.ToString();
         string sOutputText = this.m_textBox_OutputBox.Text;
         bool isValidate = !string.IsNullOrEmpty(sTranslationLanguage) && !string.IsNullOrEmpty(sOutputText);
 
@@ -396,11 +394,11 @@ public sealed partial class MainForm : Form
         }
 
         this.ShowMessageNoticeingWaitTillCompleteProgramming();
-        this.m_button_ButtonOutputPronounce.Enabled = false;
+        this.m_button_ButtonOutputSaveSpeech.Enabled = false;
 
         this.SaveSpeechFile(sTranslationLanguage, sOutputText);
 
-        this.m_button_ButtonOutputPronounce.Enabled = true;
+        this.m_button_ButtonOutputSaveSpeech.Enabled = true;
         this.ResetSimpleMessage();
     }
 
@@ -467,6 +465,7 @@ public sealed partial class MainForm : Form
     {
         AboutDialog m_AboutDialog = new AboutDialog();
         m_AboutDialog.ShowDialog();
+        m_AboutDialog.Dispose();
     }
 
     /// <summary>
@@ -839,6 +838,8 @@ public sealed partial class MainForm : Form
                 m_SettingForm.SetRadioButton;
             m_ConfigInfo.SpeechText = m_SettingForm.SpeechText;
         }
+
+        m_SettingForm.Dispose();
     }
 
     public void GetStartupFolder()

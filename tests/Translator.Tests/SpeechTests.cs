@@ -37,6 +37,13 @@ public class SpeechTests
         Assert.Empty(messages);
         Assert.True(Spoken() > 0);
         Assert.Equal("Ready", FormDriver.Status(form));
+
+        InputLanguage(form).SelectedIndex = -1;
+        TranslationLanguage(form).SelectedIndex = -1;
+        FormDriver.Click(form, "m_button_ButtonInputPronounce");
+        Assert.Equal("There is no input text.", FormDriver.Status(form));
+        FormDriver.Click(form, "m_button_ButtonOutputPronounce");
+        Assert.Equal("There is no translated text.", FormDriver.Status(form));
         FormDriver.Close(form);
     }
 
@@ -68,6 +75,10 @@ public class SpeechTests
         FormDriver.Answering(() => FormDriver.Click(form, "m_button_ButtonOutputSaveSpeech"));
 
         Assert.False(File.Exists(wav));
+
+        TranslationLanguage(form).SelectedIndex = -1;
+        FormDriver.Click(form, "m_button_ButtonOutputSaveSpeech");
+        Assert.Equal("There is no translated text.", FormDriver.Status(form));
         FormDriver.Close(form);
     }
 
