@@ -265,10 +265,7 @@ public sealed partial class MainForm : Form
 
     private void OnOutputCopyToClipboard(object sender, EventArgs e)
     {
-        bool completeCheck = string.IsNullOrEmpty(
-                        this.m_textBox_OutputBox.Text.Trim());
-
-        if (completeCheck) return;
+        if (string.IsNullOrEmpty(this.m_textBox_OutputBox.Text.Trim())) return;
 
         Clipboard.SetText(this.m_textBox_OutputBox.Text);
     }
@@ -286,14 +283,13 @@ public sealed partial class MainForm : Form
 
             try
             {
-                string fileReadResult = File.ReadAllText(sFileName);
-                this.m_textBox_InputBox.Text = fileReadResult;
+                this.m_textBox_InputBox.Text = File.ReadAllText(sFileName);
             }
-            catch (Exception obj)
+            catch (Exception ex)
             {
                 MessageBox.Show("The file could not be read : " +
                     openFileDialog_FileOpen.FileName +
-                    Environment.NewLine + obj.Message);
+                    Environment.NewLine + ex.Message);
             }
         }
     }
@@ -828,10 +824,7 @@ public sealed partial class MainForm : Form
 
         m_SettingForm.StartPosition = FormStartPosition.WindowsDefaultLocation;
         m_SettingForm.SetRadioButton = m_ConfigInfo.TranslationMethods;
-        bool showDialogBoxCheck =
-            (m_SettingForm.ShowDialog(this) == DialogResult.OK);
-
-        if (showDialogBoxCheck)
+        if (m_SettingForm.ShowDialog(this) == DialogResult.OK)
         {
             // OK 눌렸을 때, 다시 데이터 전달 받아서
             m_ConfigInfo.TranslationMethods =
@@ -874,9 +867,7 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void OnNotifyIconClick(object sender, System.EventArgs e)
     {
-        bool blabel1 = WindowState == FormWindowState.Minimized;
-
-        if (blabel1)
+        if (WindowState == FormWindowState.Minimized)
         {
             base.Show();
             WindowState = FormWindowState.Normal;
@@ -1307,11 +1298,9 @@ public sealed partial class MainForm : Form
     /// Default and Programming ignore the message and show fixed text. The other kinds display the
     /// given message, with Warning and Error in red.
     /// </summary>
-    private void SimpleMessage(string message, StatusKind m_MessageType)
+    private void SimpleMessage(string message, StatusKind messageType)
     {
-        StatusKind m_MessageStyle = m_MessageType;
-
-        switch (m_MessageStyle)
+        switch (messageType)
         {
             case StatusKind.Default:
                 this.m_statusStripItem_SimpleMessage.ForeColor = System.Drawing.Color.Black;
