@@ -478,7 +478,7 @@ partial class MainForm
         resources.ApplyResources(this.m_textBox_OutputBox, "m_textBox_OutputBox");
         this.m_textBox_OutputBox.Name = "m_textBox_OutputBox";
         this.m_toolTip_ToolTip.SetToolTip(this.m_textBox_OutputBox, resources.GetString("m_textBox_OutputBox.ToolTip"));
-        this.m_textBox_OutputBox.TextChanged += new System.EventHandler(this.CheckValidCharInInputControl_2);
+        this.m_textBox_OutputBox.TextChanged += new System.EventHandler(this.CheckValidCharInOutputControl);
         this.m_textBox_OutputBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnOutputKeyDown);
         // 
         // m_panel_OutputBox

@@ -882,8 +882,8 @@ public sealed partial class MainForm : Form
     /// </summary>
     private void LoadSettingFile()
     {
-        Int32 nFirst = 0;
-        Int32 InputLanguage = 11;
+        Int32 nStartLanguage = 0;
+        Int32 inputLanguage = 11;
         Int32 translationLanguage = 6;
 
         // file Read and set data
@@ -902,13 +902,13 @@ public sealed partial class MainForm : Form
 
             // The fields are fixed-width, so a line shorter than five characters makes Substring
             // throw and the whole line is ignored. No setting is applied from it.
-            InputLanguage = Convert.ToInt32(sMessage.Substring(0, 2));
+            inputLanguage = Convert.ToInt32(sMessage.Substring(0, 2));
             translationLanguage = Convert.ToInt32(sMessage.Substring(2, 2));
-            nFirst = Convert.ToInt32(sMessage.Substring(4, 1));
+            nStartLanguage = Convert.ToInt32(sMessage.Substring(4, 1));
             // Culture is set before the indices so that ApplyCulture, called next from
             // OnLoadMainForm, rebuilds the combo boxes and then restores these indices.
-            SetStartupLanguage(nFirst);
-            SetSettingFileToVariable(InputLanguage, translationLanguage);
+            SetStartupLanguage(nStartLanguage);
+            SetSettingFileToVariable(inputLanguage, translationLanguage);
         }
         catch (Exception ex)
         {
@@ -943,16 +943,16 @@ public sealed partial class MainForm : Form
     /// Negative values are skipped so that a -1 never reaches the combo boxes. The upper bound of
     /// 51 is not checked here, and SelectedIndex throws later if it is exceeded.
     /// </summary>
-    private static void SetSettingFileToVariable(int m_ILanguage, int m_TDefLanguage)
+    private static void SetSettingFileToVariable(int inputLanguage, int translationLanguage)
     {
-        if (m_ILanguage >= 0)
+        if (inputLanguage >= 0)
         {
-            m_ConfigInfo.LanguageIndex = m_ILanguage;
+            m_ConfigInfo.LanguageIndex = inputLanguage;
         }
 
-        if (m_TDefLanguage >= 0)
+        if (translationLanguage >= 0)
         {
-            m_ConfigInfo.TransalationIndex = m_TDefLanguage;
+            m_ConfigInfo.TransalationIndex = translationLanguage;
         }
     }
 
@@ -1398,7 +1398,7 @@ public sealed partial class MainForm : Form
     /// The output gets the same 80-character limit as the input. It gates both speaking and saving
     /// speech.
     /// </summary>
-    private void CheckValidCharInInputControl_2(object sender, EventArgs e)
+    private void CheckValidCharInOutputControl(object sender, EventArgs e)
     {
         bool completeCheck;
 
